@@ -1,0 +1,4 @@
+public class UserPrefs
+{
+	public static int currentCameraControl;
+}
