@@ -45,7 +45,7 @@ namespace UnityEngine
         /// <summary>Calls the method of that name, public or not, on each component that has it.</summary>
         public void SendMessage(string methodName, object value = null)
         {
-            foreach (var component in components.ToList())
+            foreach (var component in components)
             {
                 var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 method?.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
