@@ -13,8 +13,7 @@ public class CarCameraAngleController : MonoBehaviour
             col.gameObject.GetComponent<BoxCollider>().enabled = false;
             Debug.Log("Default = ");
             // Needs an object tagged MainCamera with a Camera, or the lookup throws.
-            var cameraControl = GameObject.FindGameObjectWithTag("MainCamera");
-            if (cameraControl.GetComponent<Camera>().enabled == false)
+            if (GameObject.FindGameObjectWithTag("MainCamera").GetComponent<Camera>().enabled == false)
             {
 				// Place the main camera where the follow camera is before switching back, so the
 				// view does not jump.
