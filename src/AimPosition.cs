@@ -24,8 +24,7 @@ public class AimPosition : MonoBehaviour
 		if (transform)
 		{
 			x_Hover = hover.eulerAngles.x;
-			// Euler x comes back as 0 to 360, so tilts above 100 are shifted negative; 358 becomes
-			// -2.
+			// Euler x comes back as 0 to 360, so tilts above 100 are shifted negative; 358 becomes -2.
 			if (x_Hover > 100f)
 			{
 				x_Hover -= 360f;

@@ -55,7 +55,7 @@ public class CarCameraAngleController : MonoBehaviour
 
     }
 
-	// return camera main
+	// Switches back to the main camera.
 	public void shiftToMainCamera()
 	{
 		movetoDefault = false;
